@@ -1,0 +1,3 @@
+namespace Plugin.App.Models.Config;
+
+public class GuestScreenConfig { }
